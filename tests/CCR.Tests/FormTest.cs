@@ -63,6 +63,14 @@ public abstract class FormTest : IDisposable
         return timer;
     }
 
+    // Starts as the program does: the welcome screen, then New.
+    protected static createForm StartEditor(welcomeForm welcome)
+    {
+        welcome.Show();
+        Click(welcome, "newBtn");
+        return Application.OpenForms.OfType<createForm>().Single();
+    }
+
     protected static int[] Cell(createForm form, int row, int col)
     {
         object cell = Field<Array>(form, "draw").GetValue(row, col);

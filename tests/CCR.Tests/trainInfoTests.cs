@@ -26,9 +26,7 @@ public class trainInfoTests : FormTest
     public void ClosingEndsProgramOnceEditorQuits()
     {
         welcomeForm welcome = new welcomeForm();
-        welcome.Show();
-        Click(welcome, "newBtn");
-        createForm editor = Application.OpenForms.OfType<createForm>().Single();
+        createForm editor = StartEditor(welcome);
         Drop(editor, "cornerPic", 0, 0);
         Click(editor, "doneBtn");
         trainInfo train = Application.OpenForms.OfType<trainInfo>().Single();

@@ -26,9 +26,7 @@ public class welcomeFormTests : FormTest
     public void OkOnEditorsQuitQuestionEndsProgram()
     {
         welcomeForm welcome = new welcomeForm();
-        welcome.Show();
-        Click(welcome, "newBtn");
-        createForm editor = Application.OpenForms.OfType<createForm>().Single();
+        createForm editor = StartEditor(welcome);
         Assert.Empty(Pieces(editor));
         Answer("OK");
         editor.Close();
