@@ -95,6 +95,7 @@ public class createFormTests : FormTest
         createForm form = new createForm();
         Assert.Equal(new[] { 1, 3 }, Cell(form, 6, 0));
         Assert.Equal(new[] { "cornerPic 0,6" }, Pieces(form));
+        Assert.Single(Field<Panel>(form, "panel1").Controls);
     }
 
     [Fact]

@@ -45,9 +45,9 @@ namespace CCR
                             draw[i, j].piece = piece;
                             draw[i, j].rotate = rotate;
                         }
-                        DrawPanel();
                     }
                 }
+                DrawPanel();
             }
         }
 
@@ -438,6 +438,12 @@ namespace CCR
             DialogResult dialogResult = MessageBox.Show("Do you really want to clear?", "", MessageBoxButtons.YesNo);
             if (dialogResult == DialogResult.Yes)
             {
+                for (int k = panel1.Controls.Count - 1; k >= 0; k--)
+                {
+                    PictureBox placed = (PictureBox)panel1.Controls[k];
+                    placed.Image?.Dispose();
+                    placed.Dispose();
+                }
                 panel1.Controls.Clear();
                 for (int i = 0; i < 7; i++)
                 {
@@ -473,6 +479,12 @@ namespace CCR
                 y = y / 70;
                 draw[y, x].piece = -1;
                 draw[y, x].rotate = -1;
+                for (int k = panel1.Controls.Count - 1; k >= 0; k--)
+                {
+                    PictureBox placed = (PictureBox)panel1.Controls[k];
+                    placed.Image?.Dispose();
+                    placed.Dispose();
+                }
                 panel1.Controls.Clear();
                 this.DrawPanel();
             }

@@ -25,7 +25,9 @@ namespace CCR
 
         private void trainChoice_Changed(object sender, EventArgs e)
         {
+            Image shown = trainPic.Image;
             trainPic.Image = (Bitmap)global::CCR.Properties.Resources.ResourceManager.GetObject(colorBox.Text + numberBox.Text, global::CCR.Properties.Resources.Culture);
+            shown?.Dispose();
         }
 
         private void trainInfo_FormClosing(object sender, FormClosingEventArgs e)
