@@ -34,14 +34,14 @@ namespace CCR
                 string[] lines = File.ReadAllLines(path);
                 for(int i = 0; i < lines.Length; i++)
                 {
-                    string separator = lines[i];
-                    string[] splittedStrings = separator.Split('\t');
+                    string line = lines[i];
+                    string[] splittedStrings = line.Split('\t');
                     for(int j = 0; j < splittedStrings.Length-1; j++)
                     {
-                        string test = splittedStrings[j];
-                        if(test[0].ToString() != "-")
+                        string cell = splittedStrings[j];
+                        if(cell[0].ToString() != "-")
                         {
-                            int piece = (int)Char.GetNumericValue(test[0]), rotate = (int)Char.GetNumericValue(test[2]);
+                            int piece = (int)Char.GetNumericValue(cell[0]), rotate = (int)Char.GetNumericValue(cell[2]);
                             draw[i, j].piece = piece;
                             draw[i, j].rotate = rotate;
                         }
@@ -156,9 +156,9 @@ namespace CCR
                 addNewIcon.TabStop = false;
                 for (int i = 0; i < count_corner; i++)
                 {
-                    Image addNewIcon1 = addNewIcon.Image;
-                    addNewIcon1.RotateFlip(RotateFlipType.Rotate90FlipNone);
-                    addNewIcon.Image = addNewIcon1;
+                    Image image = addNewIcon.Image;
+                    image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                    addNewIcon.Image = image;
                 }
                 draw[actualY, actualX].piece = CORNER;
                 draw[actualY, actualX].rotate = count_corner;
@@ -181,9 +181,9 @@ namespace CCR
             {
                 count_corner = 0;
             }
-            Image Next = cornerPic.Image;
-            Next.RotateFlip(RotateFlipType.Rotate90FlipNone);
-            cornerPic.Image = Next;
+            Image image = cornerPic.Image;
+            image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            cornerPic.Image = image;
 
         }
         #endregion Corner Track Function Area End
@@ -279,9 +279,9 @@ namespace CCR
                 addNewIcon.TabStop = false;
                 for (int i = 0; i < count_straight; i++)
                 {
-                    Image addNewIcon1 = addNewIcon.Image;
-                    addNewIcon1.RotateFlip(RotateFlipType.Rotate90FlipNone);
-                    addNewIcon.Image = addNewIcon1;
+                    Image image = addNewIcon.Image;
+                    image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                    addNewIcon.Image = image;
                 }
                 draw[actualY, actualX].piece = STRAIGHT;
                 draw[actualY, actualX].rotate = count_straight;
@@ -304,9 +304,9 @@ namespace CCR
             {
                 count_straight = 0;
             }
-            Image Next = straightPic.Image;
-            Next.RotateFlip(RotateFlipType.Rotate90FlipNone);
-            straightPic.Image = Next;
+            Image image = straightPic.Image;
+            image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            straightPic.Image = image;
         }
 
         #endregion
@@ -350,9 +350,9 @@ namespace CCR
                 addNewIcon.TabStop = false;
                 for (int i = 0; i < count_t; i++)
                 {
-                    Image addNewIcon1 = addNewIcon.Image;
-                    addNewIcon1.RotateFlip(RotateFlipType.Rotate90FlipNone);
-                    addNewIcon.Image = addNewIcon1;
+                    Image image = addNewIcon.Image;
+                    image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                    addNewIcon.Image = image;
                 }
                 draw[actualY, actualX].piece = T;
                 draw[actualY, actualX].rotate = count_t;
@@ -375,9 +375,9 @@ namespace CCR
             {
                 count_t = 0;
             }
-            Image Next = tPic.Image;
-            Next.RotateFlip(RotateFlipType.Rotate90FlipNone);
-            tPic.Image = Next;
+            Image image = tPic.Image;
+            image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+            tPic.Image = image;
 
         }
         #endregion
@@ -390,7 +390,7 @@ namespace CCR
                 {
                     if (draw[i, j].piece != -1)
                     {
-                        int false_x = (j * 70), false_y = (i * 70);
+                        int x = j * 70, y = i * 70;
                           
                         PictureBox addNewIcon = new PictureBox();
                         if(draw[i,j].piece == CORNER)
@@ -414,7 +414,7 @@ namespace CCR
                             addNewIcon.Name = "tPic";
                         }
                         addNewIcon.Location = new System.Drawing.Point
-                            (false_x, false_y);
+                            (x, y);
                         
                         addNewIcon.Size = new System.Drawing.Size(70, 70);
                         addNewIcon.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -422,9 +422,9 @@ namespace CCR
                         addNewIcon.TabStop = false;
                         for (int k = 0; k < draw[i, j].rotate; k++)
                         {
-                            Image addNewIcon1 = addNewIcon.Image;
-                            addNewIcon1.RotateFlip(RotateFlipType.Rotate90FlipNone);
-                            addNewIcon.Image = addNewIcon1;
+                            Image image = addNewIcon.Image;
+                            image.RotateFlip(RotateFlipType.Rotate90FlipNone);
+                            addNewIcon.Image = image;
                         }
                         this.panel1.Controls.Add(addNewIcon);
                     }
